@@ -1,0 +1,25 @@
+using System;
+
+namespace PureCode
+{
+    public class ValueConverter
+    {
+        /// <summary>
+        /// Formats an int as culture-aware decimal text.
+        /// </summary>
+        public static string ToText(int _in)
+        {
+            string R = _in.ToString();
+            return R;
+        }
+        /// <summary>
+        /// Throws FormatException or OverflowException on text that is not an int. A null string
+        /// gives 0.
+        /// </summary>
+        public static int ToInt(string _st)
+        {
+            int R = Convert.ToInt32(_st);
+            return R;
+        }
+    }
+}
