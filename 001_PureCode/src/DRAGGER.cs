@@ -154,7 +154,7 @@ namespace PureCode
                 _Y2.Text = ValueConverter.ToText(_YY2);
                 _W.Text = ValueConverter.ToText(_XX2 - _XX1);
                 _H.Text = ValueConverter.ToText(_YY2 - _YY1);
-                if (PureResources.sPro.Default.ToFront == true)
+                if (PureResources.DisplaySettings.Default.ToFront == true)
                 {
                     _pa.BringToFront();
                 }
@@ -210,10 +210,10 @@ namespace PureCode
                         // Keeps the bottom edge fixed while the top moves.
                         _X = new Point(P.Location.X, P.Location.Y + P.Height).Y;
 
-                        if (P.Name.EndsWith("_s") == false)
+                        if (P.Name.EndsWith("_s") == false && P.Name.StartsWith("pb") == false)
                         {
                             // Adds back the 24-pixel display offset that DRAGGER.Fresh_Panel
-                            // subtracts.
+                            // subtracts, under the same condition.
                             P.Location = new System.Drawing.Point(P.Location.X, ValueConverter.ToInt(_te.Text) + 24);
                         }
                         else
@@ -225,7 +225,7 @@ namespace PureCode
                     }
                     else if (_te.Name == "te_y2")
                     {
-                        if (P.Name.EndsWith("_s") == false)
+                        if (P.Name.EndsWith("_s") == false && P.Name.StartsWith("pb") == false)
                         {
                             P.Height = ValueConverter.ToInt(_te.Text) - P.Location.Y +24;
                         }

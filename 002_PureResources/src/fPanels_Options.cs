@@ -173,8 +173,8 @@ namespace PureResources
             DefaultColorLabel.Text = GlobalState.UnSelectedColor.Name;
 
 
-            ResizerXBox.Text = IntConverter.XS(GlobalState.ResizerX);
-            ResizerYBox.Text = IntConverter.XS(GlobalState.ResizerY);
+            ResizerXBox.Text = ValueConverter.ToText(GlobalState.ResizerX);
+            ResizerYBox.Text = ValueConverter.ToText(GlobalState.ResizerY);
 
             if (DisplaySettings.Default.OutLine)
             {
@@ -321,10 +321,10 @@ namespace PureResources
 
         private void bu_save_Click(object sender, EventArgs e)
         {
-            // The values are parsed by IntConverter.Xi. Whatever it returns for text that is not a
+            // The values are parsed by ValueConverter.ToInt. Whatever it returns for text that is not a
             // number is stored as is.
-            GlobalState.ResizerX = IntConverter.Xi(ResizerXBox.Text);
-            GlobalState.ResizerY = IntConverter.Xi(ResizerYBox.Text);
+            GlobalState.ResizerX = ValueConverter.ToInt(ResizerXBox.Text);
+            GlobalState.ResizerY = ValueConverter.ToInt(ResizerYBox.Text);
             GlobalState.UpdateSettings();
         }
 

@@ -1,0 +1,74 @@
+using System.Drawing;
+using System.Windows.Forms;
+using PureResources;
+using Xunit;
+
+namespace SELE.Tests
+{
+    public class PanelsOptionsTests
+    {
+        static fPanels_Options Options(fMain f)
+        {
+            fPanels_Options d = new fPanels_Options(f);
+            d.Show();
+            return d;
+        }
+
+        [Fact]
+        public void APanelHiddenThroughTheListStaysHiddenAfterARestart()
+        {
+            fMain f = Sele.Start();
+            using (fPanels_Options d = Options(f))
+            {
+                int i = d.cl_panels.Items.IndexOf("pa_date");
+                d.cl_panels.SelectedIndex = i;
+                d.cl_panels.SetItemChecked(i, false);
+            }
+            Assert.False(f.pa_date.Visible);
+            f.Close();
+            sPanels.Default.Reload();
+            f = Sele.Start();
+            Assert.False(f.pa_date.Visible);
+            f.pa_date.Visible = true;
+            f.Close();
+        }
+
+        [Fact]
+        public void SavedResizerValuesMoveTheResizeBorder()
+        {
+            using (fMain f = Sele.Start())
+            {
+                try
+                {
+                    using (fPanels_Options d = Options(f))
+                    {
+                        d.ResizerXBox.Text = "20";
+                        d.ResizerYBox.Text = "20";
+                        d.bu_save.PerformClick();
+                    }
+                    Sele.Drag(f, f.pa_time, 85, 10, 90, 10);
+                    Assert.Equal(new Rectangle(10, 138, 90, 40), f.pa_time.Bounds);
+                }
+                finally
+                {
+                    GlobalState.ResizerX = GlobalState.ResizerY = 5;
+                    GlobalState.UpdateSettings();
+                }
+            }
+        }
+
+        [Fact]
+        public void TheOutlineBoxSetsTheBorderOfThePreviewsPanels()
+        {
+            using (fMain f = Sele.Start())
+            using (fPanels_Options d = Options(f))
+            {
+                // A click sets CheckState; under Mono, setting Checked raises no CheckStateChanged.
+                d.ch_outline.CheckState = CheckState.Unchecked;
+                Assert.Equal(BorderStyle.None, f.pa_time.BorderStyle);
+                d.ch_outline.CheckState = CheckState.Checked;
+                Assert.Equal(BorderStyle.FixedSingle, f.pa_time.BorderStyle);
+            }
+        }
+    }
+}
