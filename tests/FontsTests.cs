@@ -7,20 +7,13 @@ namespace SELE.Tests
 {
     public class FontsTests
     {
-        static fFonts_Options Fonts(fMain f)
-        {
-            fFonts_Options d = new fFonts_Options(f);
-            d.Show();
-            return d;
-        }
-
         [Fact]
         public void OldShowsTheItemsFontFromTheStandbyAndTheMediaFile()
         {
             using (fMain f = Sele.Start())
             {
                 f.OpenMain(Sele.Copy("main.xml"));
-                using (fFonts_Options d = Fonts(f))
+                using (fFonts_Options d = Sele.Show(new fFonts_Options(f)))
                 {
                     d.co_items.SelectedItem = "Large Font";
                     Assert.Equal("FontE_60", d.te_oldsize.Text);
@@ -29,7 +22,7 @@ namespace SELE.Tests
                 }
                 f.OpenMedia(Sele.Copy("media.xml"));
                 Sele.Fire(f, "mmPortrait_Click", f.mmPortrait, EventArgs.Empty);
-                using (fFonts_Options d = Fonts(f))
+                using (fFonts_Options d = Sele.Show(new fFonts_Options(f)))
                 {
                     d.co_items.SelectedItem = "Title Font";
                     Assert.Equal("FontE_20B", d.te_oldsize.Text);
@@ -45,7 +38,7 @@ namespace SELE.Tests
             using (fMain f = Sele.Start())
             {
                 f.OpenMain(main);
-                using (fFonts_Options d = Fonts(f))
+                using (fFonts_Options d = Sele.Show(new fFonts_Options(f)))
                 {
                     d.co_items.SelectedItem = "Small Font";
                     d.bu_font_b.PerformClick();
@@ -59,7 +52,7 @@ namespace SELE.Tests
 
                 f.OpenMedia(media);
                 Sele.Fire(f, "mmHorizontal_Click", f.mmHorizontal, EventArgs.Empty);
-                using (fFonts_Options d = Fonts(f))
+                using (fFonts_Options d = Sele.Show(new fFonts_Options(f)))
                 {
                     d.co_items.SelectedItem = "Artist Font";
                     d.co_fonts.SelectedItem = "FontE_30";
@@ -76,7 +69,7 @@ namespace SELE.Tests
             using (fMain f = Sele.Start())
             {
                 f.OpenMain(Sele.Copy("main.xml"));
-                using (fFonts_Options d = Fonts(f))
+                using (fFonts_Options d = Sele.Show(new fFonts_Options(f)))
                 {
                     d.co_litems.SelectedItem = "Date";
                     Assert.Equal(f.Date.Text, d.te_label.Text);

@@ -34,13 +34,15 @@ namespace SELE.Tests
             {
                 f.OpenMedia(path);
                 f.pb_p_title.Bounds = new Rectangle(20, 100, 200, 30);
-                f.SaveMedia(path);
-                expected = Sele.With(expected, "\"title\"", 0, 20, 220, 100, 130);
-                Assert.Equal(expected, Sele.Lines(path));
-
                 f.pb_h_album.Location = new Point(30, 40);
                 f.SaveMedia(path);
+                expected = Sele.With(expected, "\"title\"", 0, 20, 220, 100, 130);
                 expected = Sele.With(expected, "\"album\"", 1, 30, 334, 40, 60);
+                Assert.Equal(expected, Sele.Lines(path));
+
+                f.pb_p_title.Location = new Point(24, 90);
+                f.SaveMedia(path);
+                expected = Sele.With(expected, "\"title\"", 0, 24, 224, 90, 120);
                 Assert.Equal(expected, Sele.Lines(path));
             }
         }

@@ -7,18 +7,11 @@ namespace SELE.Tests
 {
     public class PanelsOptionsTests
     {
-        static fPanels_Options Options(fMain f)
-        {
-            fPanels_Options d = new fPanels_Options(f);
-            d.Show();
-            return d;
-        }
-
         [Fact]
         public void APanelHiddenThroughTheListStaysHiddenAfterARestart()
         {
             fMain f = Sele.Start();
-            using (fPanels_Options d = Options(f))
+            using (fPanels_Options d = Sele.Show(new fPanels_Options(f)))
             {
                 int i = d.cl_panels.Items.IndexOf("pa_date");
                 d.cl_panels.SelectedIndex = i;
@@ -40,7 +33,7 @@ namespace SELE.Tests
             {
                 try
                 {
-                    using (fPanels_Options d = Options(f))
+                    using (fPanels_Options d = Sele.Show(new fPanels_Options(f)))
                     {
                         d.ResizerXBox.Text = "20";
                         d.ResizerYBox.Text = "20";
@@ -61,7 +54,7 @@ namespace SELE.Tests
         public void TheOutlineBoxSetsTheBorderOfThePreviewsPanels()
         {
             using (fMain f = Sele.Start())
-            using (fPanels_Options d = Options(f))
+            using (fPanels_Options d = Sele.Show(new fPanels_Options(f)))
             {
                 // A click sets CheckState; under Mono, setting Checked raises no CheckStateChanged.
                 d.ch_outline.CheckState = CheckState.Unchecked;

@@ -18,9 +18,13 @@ namespace SELE.Tests
     {
         public static fMain Start()
         {
-            fMain f = new fMain();
-            f.Show();
-            return f;
+            return Show(new fMain());
+        }
+
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            return form;
         }
 
         /// <summary>
@@ -72,7 +76,8 @@ namespace SELE.Tests
         }
 
         /// <summary>
-        /// The lines with the four values after the line that is the from-th holding name put to v.
+        /// A copy of lines whose four attr lines after the from-th (0-based) line holding name take
+        /// the values v.
         /// </summary>
         public static string[] With(string[] lines, string name, int from, params int[] v)
         {

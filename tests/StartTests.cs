@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using PureResources;
 using Xunit;
 
@@ -23,6 +24,7 @@ namespace SELE.Tests
                 Assert.Contains("pa_time", f.co_item.Items.Cast<string>());
                 Assert.Equal("12:34", f.Time.Text);
                 Assert.Equal("Operator1", f.Operator1.Text);
+                Assert.Equal(BorderStyle.FixedSingle, f.pa_time.BorderStyle);
                 Assert.False(f.mmPanels.Enabled);
                 Assert.False(f.gb_location_y.Enabled);
             }
