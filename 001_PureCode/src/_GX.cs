@@ -22,9 +22,9 @@ namespace PureCode
         /// Standby font items in the order of their font lines after the attributes header, and
         /// the label that shows each one. The media items take their order from MEDIA.FindAttrib.
         /// </summary>
-        public static string[] MainItems = { "Large Font", "Small Font", "Large 24h Font", "Large 12h Font", "Large 12h AM/PM Font", "Time/Date Font" };
-        public static string[] MainLabels = { "Operator1", "Operator2", "L24", "L12", "L12XX", "Time" };
-        public static string[] MediaLabels = { "artist", "album", "title", "time", "songnr", "songsnr" };
+        private static readonly string[] MainItems = { "Large Font", "Small Font", "Large 24h Font", "Large 12h Font", "Large 12h AM/PM Font", "Time/Date Font" };
+        private static readonly string[] MainLabels = { "Operator1", "Operator2", "L24", "L12", "L12XX", "Time" };
+        private static readonly string[] MediaLabels = { "artist", "album", "title", "time", "songnr", "songsnr" };
 
         public static void PerformOpen()
         {
