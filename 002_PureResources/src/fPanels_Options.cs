@@ -321,8 +321,8 @@ namespace PureResources
 
         private void bu_save_Click(object sender, EventArgs e)
         {
-            // The values are parsed by ValueConverter.ToInt. Whatever it returns for text that is not a
-            // number is stored as is.
+            // The values are parsed by ValueConverter.ToInt, which throws on text that is not a
+            // number.
             GlobalState.ResizerX = ValueConverter.ToInt(ResizerXBox.Text);
             GlobalState.ResizerY = ValueConverter.ToInt(ResizerYBox.Text);
             GlobalState.UpdateSettings();
