@@ -102,7 +102,7 @@ namespace PureCode
             {
                 // The landscape part starts after the portrait lines; pageLines ends with one
                 // empty entry, so its length less one is that start.
-                int N = GlobalState.MODE == 1 ? AppState.pageIndex : AppState.pageLines.Length - 1 + AppState.headerIndex;
+                int N = GlobalState.ActivePanel.Name == "pa_portrait" ? AppState.pageIndex : AppState.pageLines.Length - 1 + AppState.headerIndex;
                 A = AppState.sourceLines[N].Split(new char[] { '"' });
                 A[3] = F;
                 AppState.sourceLines[N] = String.Join("\"", A);
