@@ -35,7 +35,7 @@ namespace SELE.Tests
         }
 
         [Fact]
-        public void EnterInY1PutsAStandbyPanel24LowerAndAMediaPanelAtTheValue()
+        public void EnterInY1OrY2PutsAStandbyPanel24LowerAndAMediaPanelAtTheValue()
         {
             using (fMain f = Sele.Start())
             {
@@ -50,6 +50,8 @@ namespace SELE.Tests
                 Sele.Enter(f, f.te_y1, "50");
                 Assert.Equal(50, f.pb_p_title.Top);
                 Assert.Equal("50", f.te_y1.Text);
+                Sele.Enter(f, f.te_y2, "80");
+                Assert.Equal(80, f.pb_p_title.Bottom);
             }
         }
 

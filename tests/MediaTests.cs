@@ -33,10 +33,10 @@ namespace SELE.Tests
             using (fMain f = Sele.Start())
             {
                 f.OpenMedia(path);
-                f.pb_p_title.Bounds = new Rectangle(20, 100, 200, 30);
+                f.pb_p_title.Bounds = new Rectangle(-4, 100, 200, 30);
                 f.pb_h_album.Location = new Point(30, 40);
                 f.SaveMedia(path);
-                expected = Sele.With(expected, "\"title\"", 0, 20, 220, 100, 130);
+                expected = Sele.With(expected, "\"title\"", 0, -4, 196, 100, 130);
                 expected = Sele.With(expected, "\"album\"", 1, 30, 334, 40, 60);
                 Assert.Equal(expected, Sele.Lines(path));
 

@@ -85,7 +85,7 @@ namespace SELE.Tests
             int at = Enumerable.Range(0, r.Length).Where(i => r[i].Contains(name)).ElementAt(from);
             for (int n = 0; n < 4; n++)
             {
-                r[at + n + 1] = Regex.Replace(r[at + n + 1], "value=\"\\d+\"", "value=\"" + v[n] + "\"");
+                r[at + n + 1] = Regex.Replace(r[at + n + 1], "value=\"-?\\d+\"", "value=\"" + v[n] + "\"");
             }
             return r;
         }

@@ -139,9 +139,10 @@ namespace PureCode
             // Splitting the joined lines on '=' puts each value in the even tokens 2, 4, 6 and 8.
             // Each such token also carries the closing markup and the next line's "<attr index".
             AppState.tokens = AppState.oldLine.Split(new char[] { '=' });
-            // Reduces the same text to bare numbers. Its split holds an empty entry first, then
-            // alternating index and value, so entries 2, 4, 6 and 8 are the four old values.
-            AppState.tempFields = AppState.oldLine.Replace("<attr index", "").Replace("value", "").Replace(" ", "").Replace("\"", "").Replace("<", "").Replace(">", "").Replace("!", "").Replace("-", "").Replace("\r", "").Replace("/", "").Replace("\n", "").Split(new char[] { '=' });
+            // Reduces the same text to bare numbers, keeping a minus sign. Its split holds an empty
+            // entry first, then alternating index and value, so entries 2, 4, 6 and 8 are the four
+            // old values.
+            AppState.tempFields = AppState.oldLine.Replace("<attr index", "").Replace("value", "").Replace(" ", "").Replace("\"", "").Replace("<", "").Replace(">", "").Replace("!", "").Replace("\r", "").Replace("/", "").Replace("\n", "").Split(new char[] { '=' });
             // Replace swaps every occurrence of the old number inside the token. Only the value
             // text is affected, because the token holds no other digits.
             AppState.tokens[2] = AppState.tokens[2].Replace(AppState.tempFields[2].Replace("\t", ""), P.Location.X.ToString());
