@@ -27,6 +27,35 @@ namespace SELE.Tests
         }
 
         [Fact]
+        public void UncheckingTransparentBringsBackTheColourUsedBeforeItAfterAReopen()
+        {
+            Color before = GlobalState.SelectedColor;
+            using (fMain f = Sele.Start())
+            {
+                try
+                {
+                    using (fPanels_Options d = Sele.Show(new fPanels_Options(f)))
+                    {
+                        // The default colour starts Transparent, and White before it.
+                        d.ch_detrans.Checked = false;
+                        Assert.Equal(Color.White, GlobalState.UnSelectedColor);
+                        d.ch_detrans.Checked = true;
+                        d.ch_hitrans.Checked = true;
+                    }
+                    using (fPanels_Options d = Sele.Show(new fPanels_Options(f)))
+                    {
+                        d.ch_hitrans.Checked = false;
+                    }
+                    Assert.Equal(before, GlobalState.SelectedColor);
+                }
+                finally
+                {
+                    GlobalState.SelectedColor = before;
+                }
+            }
+        }
+
+        [Fact]
         public void SavedResizerValuesMoveTheResizeBorder()
         {
             using (fMain f = Sele.Start())

@@ -19,7 +19,10 @@ namespace PureResources
             GlobalState.MainPanel = pa_preview;
             GlobalState.ActivePanel = pa_preview;
             // Mono saves a setting that still holds its default as blank, and a blank colour
-            // reads back as Color.Empty at the next start: writing the copies back keeps them.
+            // reads back as Color.Empty at the next start: writing the copies back keeps them, and
+            // so does writing the colours that the Panels options dialog restores.
+            DisplaySettings.Default.PrevHColor = DisplaySettings.Default.PrevHColor;
+            DisplaySettings.Default.PrevDColor = DisplaySettings.Default.PrevDColor;
             GlobalState.UpdateSettings();
             LabelPersistence.GetLabels(this);
             PanelHelper.GetPanelStates(this);

@@ -340,7 +340,13 @@ namespace PureResources
                 _dia_opf.FileName.EndsWith(".PNG") || _dia_opf.FileName.EndsWith(".JPG") ||
                 _dia_opf.FileName.EndsWith(".JPEG") || _dia_opf.FileName.EndsWith(".BMP"))
                 {
+                    // The picture it replaces is disposed, which releases its file.
+                    Image _old = GlobalState.ActivePanel.BackgroundImage;
                     GlobalState.ActivePanel.BackgroundImage = Image.FromFile(_dia_opf.FileName);
+                    if (_old != null)
+                    {
+                        _old.Dispose();
+                    }
                 }
                 else
                 {
@@ -378,7 +384,10 @@ namespace PureResources
                     cl_panels.SetItemChecked(i, false);
                     foreach (Panel pa in GlobalState.ActivePanel.Controls)
                     {
-                        pa.Visible = false;
+                        if (!pa.Name.Contains("charge"))
+                        {
+                            pa.Visible = false;
+                        }
                     }
                 }
                 bu_panels_checkall.Image = rIcons.btn_checkall;
@@ -391,9 +400,13 @@ namespace PureResources
             if (ch_hitrans.Checked)
             {
                 // The colour in use is kept in the settings before it is replaced by Transparent,
-                // so unchecking can restore it. The same applies to PrevDColor in
+                // so unchecking can restore it. When Load checks the box for a colour that is
+                // already Transparent, the kept colour stays. The same applies to PrevDColor in
                 // ch_detrans_CheckedChanged.
-                DisplaySettings.Default.PrevHColor = GlobalState.SelectedColor;
+                if (GlobalState.SelectedColor != Color.Transparent)
+                {
+                    DisplaySettings.Default.PrevHColor = GlobalState.SelectedColor;
+                }
                 GlobalState.SelectedColor = Color.Transparent;
                 HighlightColorLabel.Enabled = false;
                 HighlightColorLabel.Text = GlobalState.SelectedColor.Name;
@@ -416,7 +429,10 @@ namespace PureResources
         {
             if (ch_detrans.Checked)
             {
-                DisplaySettings.Default.PrevDColor = GlobalState.UnSelectedColor;
+                if (GlobalState.UnSelectedColor != Color.Transparent)
+                {
+                    DisplaySettings.Default.PrevDColor = GlobalState.UnSelectedColor;
+                }
                 GlobalState.UnSelectedColor = Color.Transparent;
                 DefaultColorLabel.Enabled = false;
                 DefaultColorLabel.Text = GlobalState.UnSelectedColor.Name;
