@@ -317,8 +317,8 @@ namespace PureCode
                 }
             }
             C = _li.ToCharArray();
-            _GX.C = C[4];
-            _GX.G = C[C.Length - 1].ToString();
+            FontState.FontLetter = C[4];
+            FontState.StyleLetter = C[C.Length - 1].ToString();
             _li = _li.Remove(0, 6).TrimEnd(new char[] { 'R' }).TrimEnd(new char[] { 'B' }).TrimEnd(new char[] { 'I' }).TrimEnd(new char[] { 'U' });
             return ValueConverter.ToInt(_li);
         }

@@ -197,7 +197,7 @@ namespace PureCode
                 Attrib = AppState.headerLines[Counter -1].Replace("<attr index=\"" + Attrib + "\" value=\"", "").Replace(" ", "").Replace("\"/>", "").Replace("\n", "").Replace("\t", "").Replace("\r", "");
 
             }
-            _GX.X = FONTX.GetFont(Attrib, 0, 0);
+            FontState.FontSize = FONTX.GetFont(Attrib, 0, 0);
         }
         /// <summary>
         /// Maps a font label to its attr index. Any other label gives "0".

@@ -21,7 +21,7 @@ namespace PureResources
             // the media item set, any other panel leaves the list empty.
             if (GlobalState.ActivePanel.Name == "pa_preview")
             {
-                PureCode._GX.PerformOpen();
+                PureCode.FontState.PerformOpen();
                 co_items.Items.Add("Large Font");
                 co_items.Items.Add("Small Font");
                 co_items.Items.Add("Large 24h Font");
@@ -54,22 +54,22 @@ namespace PureResources
                     }
                 }
             }
-            PureCode._GX.PerformFondate(co_ifonts);
+            PureCode.FontState.PerformFontFamilies(co_ifonts);
         }
 
         private void co_items_SelectedIndexChanged(object sender, EventArgs e)
         {
             co_fonts.Enabled = true;
-            PureCode._GX.PerformLabel(co_items.Text);
+            PureCode.FontState.PerformLabel(co_items.Text);
             string attnam;
             if (GlobalState.ActivePanel.Name == "pa_preview")
             {
                 // In the preview panel the font is read from the entry found after this attributes
-                // header, at offset ID + L + 1 in FFile.
-                PureCode._GX.PerformSearch("<attributes count=\"91\">");
-                PureCode._GX.X = PureCode.FONTX.GetFont(PureCode._GX.FFile[PureCode._GX.ID + PureCode._GX.L + 1], 1, 1);
-                PureCode._GX.PerformStyle(PureCode._GX.G, 0);
-                PureCode._GX.D = PureCode.FONTX.CalculateFont(PureCode._GX.X, 2);
+                // header, at offset LineIndex + ItemIndex + 1 in MainLines.
+                PureCode.FontState.PerformSearch("<attributes count=\"91\">");
+                PureCode.FontState.FontSize = PureCode.FONTX.GetFont(PureCode.FontState.MainLines[PureCode.FontState.LineIndex + PureCode.FontState.ItemIndex + 1], 1, 1);
+                PureCode.FontState.PerformStyle(PureCode.FontState.StyleLetter, 0);
+                PureCode.FontState.PointSize = PureCode.FONTX.CalculateFont(PureCode.FontState.FontSize, 2);
             }
             else if ((GlobalState.ActivePanel.Name == "pa_portrait") || (GlobalState.ActivePanel.Name == "pa_horizontal"))
             {
@@ -83,13 +83,13 @@ namespace PureResources
                     PureCode.MEDIA.FindFont(attnam, "h");
                 }
             }
-            // Builds the old-size text from C, X and G. For example C = "E", X = 24 and G = ""
-            // give "FontE_24", the same form as the co_fonts entries.
-            te_oldsize.Text = "Font" + PureCode._GX.C + "_" + PureCode._GX.X.ToString() + PureCode._GX.G;
+            // Builds the old-size text from FontLetter, FontSize and StyleLetter. For example "E",
+            // 24 and "" give "FontE_24", the same form as the co_fonts entries.
+            te_oldsize.Text = "Font" + PureCode.FontState.FontLetter + "_" + PureCode.FontState.FontSize.ToString() + PureCode.FontState.StyleLetter;
             // A new item starts with both style flags off and both buttons enabled, so the button
             // colours must be reset to match.
-            PureCode._GX.I = false;
-            PureCode._GX.B = false;
+            PureCode.FontState.Italic = false;
+            PureCode.FontState.Bold = false;
             bu_font_i.Enabled = true;
             bu_font_b.Enabled = true;
             bu_font_b.BackColor = Color.FromName("Control");
@@ -101,7 +101,7 @@ namespace PureResources
 
         private void co_ifonts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PureCode._QC.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
+            PureCode.FontPreview.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
             foreach (Panel P in GlobalState.ActivePanel.Controls)
             {
                 foreach (Label L in P.Controls)
@@ -127,13 +127,13 @@ namespace PureResources
             bu_font_b.Enabled = true;
             bu_font_i.Enabled = true;
             co_ifonts.Enabled = true;
-            PureCode._QC.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
-            // The combo boxes go to PerformOnVFile only after UpdateFonts has run, and the preview
+            PureCode.FontPreview.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
+            // The combo boxes go to PerformWriteFont only after UpdateFonts has run, and the preview
             // is then reopened so it shows the new file state.
-            PureCode._GX.PerformOnVFile(co_items, co_fonts, PureCode._GX.FName);
+            PureCode.FontState.PerformWriteFont(co_items, co_fonts, PureCode.FontState.FilePath);
             if (GlobalState.ActivePanel.Name == "pa_preview")
             {
-                PureCode._GX.PerformOpen();
+                PureCode.FontState.PerformOpen();
             }
         }
 
@@ -178,36 +178,36 @@ namespace PureResources
         {
             // Bold and italic are exclusive: turning one on disables the other button, and turning
             // it off enables the other button again.
-            if (PureCode._GX.I == true)
+            if (PureCode.FontState.Italic == true)
             {
                 bu_font_i.BackColor = Color.FromName("Control");
-                PureCode._GX.I = false;
+                PureCode.FontState.Italic = false;
                 bu_font_b.Enabled = true;
             }
             else
             {
                 bu_font_i.BackColor = Color.Orange;
-                PureCode._GX.I = true;
+                PureCode.FontState.Italic = true;
                 bu_font_b.Enabled = false;
             }
-            PureCode._QC.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
+            PureCode.FontPreview.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
         }
 
         private void bu_font_b_Click(object sender, EventArgs e)
         {
-            if (PureCode._GX.B == true)
+            if (PureCode.FontState.Bold == true)
             {
                 bu_font_b.BackColor = Color.FromName("Control");
-                PureCode._GX.B = false;
+                PureCode.FontState.Bold = false;
                 bu_font_i.Enabled = true;
             }
             else
             {
                 bu_font_b.BackColor = Color.Orange;
-                PureCode._GX.B = true;
+                PureCode.FontState.Bold = true;
                 bu_font_i.Enabled = false;
             }
-            PureCode._QC.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
+            PureCode.FontPreview.UpdateFonts(co_items, co_fonts, co_ifonts, MLE);
         }
 
         private void bu_labels_set_Click(object sender, EventArgs e)

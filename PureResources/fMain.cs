@@ -98,11 +98,11 @@ namespace PureResources
         }
 
         /// <summary>
-        /// The value of the _n-th attr line after the block found by _GX.PerformSearch.
+        /// The value of the _n-th attr line after the block found by FontState.PerformSearch.
         /// </summary>
         private static int MainValue(int _n)
         {
-            return ValueConverter.ToInt(_GX.FFile[_GX.ID + _n].Split(new char[] { '"' })[3]);
+            return ValueConverter.ToInt(FontState.MainLines[FontState.LineIndex + _n].Split(new char[] { '"' })[3]);
         }
 
         /// <summary>
@@ -113,11 +113,11 @@ namespace PureResources
         {
             GlobalState.MAINPATH = _fp;
             GlobalState.MAINFILE = Path.GetFileName(_fp);
-            _GX.PerformOpen();
+            FontState.PerformOpen();
             foreach (Panel P in pa_preview.Controls)
             {
-                _GX.PerformSearch(" " + P.Name + " ");
-                if (_GX.ID < _GX.FFile.Length)
+                FontState.PerformSearch(" " + P.Name + " ");
+                if (FontState.LineIndex < FontState.MainLines.Length)
                 {
                     P.Location = new Point(MainValue(1), MainValue(3) + Offset(P));
                     P.Size = new Size(MainValue(2) - MainValue(1), MainValue(4) - MainValue(3));
@@ -136,22 +136,22 @@ namespace PureResources
         /// </summary>
         public void SaveMain(string _fp)
         {
-            _GX.PerformOpen();
+            FontState.PerformOpen();
             foreach (Panel P in pa_preview.Controls)
             {
-                _GX.PerformSearch(" " + P.Name + " ");
-                if (_GX.ID < _GX.FFile.Length)
+                FontState.PerformSearch(" " + P.Name + " ");
+                if (FontState.LineIndex < FontState.MainLines.Length)
                 {
                     int[] V = { P.Left, P.Right, P.Top - Offset(P), P.Bottom - Offset(P) };
                     for (int n = 0; n < 4; n++)
                     {
-                        string[] A = _GX.FFile[_GX.ID + n + 1].Split(new char[] { '"' });
+                        string[] A = FontState.MainLines[FontState.LineIndex + n + 1].Split(new char[] { '"' });
                         A[3] = ValueConverter.ToText(V[n]);
-                        _GX.FFile[_GX.ID + n + 1] = String.Join("\"", A);
+                        FontState.MainLines[FontState.LineIndex + n + 1] = String.Join("\"", A);
                     }
                 }
             }
-            File.WriteAllText(_fp, String.Join("\n", _GX.FFile));
+            File.WriteAllText(_fp, String.Join("\n", FontState.MainLines));
         }
 
         private void mmOpenMain_Click(object sender, EventArgs e)

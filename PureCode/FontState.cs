@@ -9,15 +9,15 @@ namespace PureCode
     /// State of the Fonts &amp; labels dialog, kept in statics like the rest of PureCode: the font
     /// read from the layout file, the chosen style and the main layout's lines.
     /// </summary>
-    public class _GX
+    public class FontState
     {
-        public static char C;
-        public static string G = "";
-        public static int X, ID, L;
-        public static double D;
-        public static bool I, B;
-        public static string[] FFile;
-        public static string FName;
+        public static char FontLetter;
+        public static string StyleLetter = "";
+        public static int FontSize, LineIndex, ItemIndex;
+        public static double PointSize;
+        public static bool Italic, Bold;
+        public static string[] MainLines;
+        public static string FilePath;
         /// <summary>
         /// Standby font items in the order of their font lines after the attributes header, and
         /// the label that shows each one. The media items take their order from MEDIA.FindAttrib.
@@ -28,18 +28,18 @@ namespace PureCode
 
         public static void PerformOpen()
         {
-            FName = GlobalState.MAINPATH;
-            FFile = System.IO.File.ReadAllText(FName).Split(new char[] { '\n' });
+            FilePath = GlobalState.MAINPATH;
+            MainLines = System.IO.File.ReadAllText(FilePath).Split(new char[] { '\n' });
         }
         /// <summary>
-        /// ID is the first line holding _st, or the line count when none does.
+        /// LineIndex is the first line holding _st, or the line count when none does.
         /// </summary>
         public static void PerformSearch(string _st)
         {
-            ID = 0;
-            while (ID < FFile.Length && FFile[ID].Contains(_st) == false)
+            LineIndex = 0;
+            while (LineIndex < MainLines.Length && MainLines[LineIndex].Contains(_st) == false)
             {
-                ID += 1;
+                LineIndex += 1;
             }
         }
         public static void PerformLabel(string _it)
@@ -48,15 +48,15 @@ namespace PureCode
             string N;
             if (V.Name == "pa_preview")
             {
-                L = Array.IndexOf(MainItems, _it);
-                N = MainLabels[L];
+                ItemIndex = Array.IndexOf(MainItems, _it);
+                N = MainLabels[ItemIndex];
             }
             else
             {
                 // "Artist Font" is attr 92, so the place in the list is the attr index less 92.
                 // The view's fourth letter picks the set: pa_portrait la_p_, pa_horizontal la_h_.
-                L = ValueConverter.ToInt(MEDIA.FindAttrib(_it)) - 92;
-                N = "la_" + V.Name[3] + "_" + MediaLabels[L];
+                ItemIndex = ValueConverter.ToInt(MEDIA.FindAttrib(_it)) - 92;
+                N = "la_" + V.Name[3] + "_" + MediaLabels[ItemIndex];
             }
             GlobalState.FontLabel = (Label)V.Controls.Find(N, true)[0];
             GlobalState.FontPanel = (Panel)GlobalState.FontLabel.Parent;
@@ -68,14 +68,14 @@ namespace PureCode
         {
             if (_st == "R" || Char.IsDigit(_st, 0))
             {
-                G = "";
+                StyleLetter = "";
             }
             else
             {
-                G = _st;
+                StyleLetter = _st;
             }
         }
-        public static void PerformFondate(ComboBox _co)
+        public static void PerformFontFamilies(ComboBox _co)
         {
             foreach (FontFamily F in FontFamily.Families)
             {
@@ -87,16 +87,16 @@ namespace PureCode
         /// first quoted value of the item's line after the standby attributes header, or the value
         /// of the media font line that MEDIA.FindFont found in the active view's part.
         /// </summary>
-        public static void PerformOnVFile(ComboBox _items, ComboBox _fonts, string _fp)
+        public static void PerformWriteFont(ComboBox _items, ComboBox _fonts, string _fp)
         {
-            string F = _fonts.Text + (B ? "B" : I ? "I" : "R");
+            string F = _fonts.Text + (Bold ? "B" : Italic ? "I" : "R");
             string[] A;
             if (GlobalState.ActivePanel.Name == "pa_preview")
             {
-                A = FFile[ID + L + 1].Split(new char[] { '"' });
+                A = MainLines[LineIndex + ItemIndex + 1].Split(new char[] { '"' });
                 A[1] = F;
-                FFile[ID + L + 1] = String.Join("\"", A);
-                System.IO.File.WriteAllText(_fp, String.Join("\n", FFile));
+                MainLines[LineIndex + ItemIndex + 1] = String.Join("\"", A);
+                System.IO.File.WriteAllText(_fp, String.Join("\n", MainLines));
             }
             else
             {
@@ -112,7 +112,7 @@ namespace PureCode
         }
     }
 
-    public class _QC
+    public class FontPreview
     {
         /// <summary>
         /// Restyles the label of the chosen font item: the size chosen in _fonts (else the size
@@ -122,8 +122,8 @@ namespace PureCode
         public static void UpdateFonts(ComboBox _items, ComboBox _fonts, ComboBox _ifonts, fMain _MLE)
         {
             Label La = GlobalState.FontLabel;
-            int N = _fonts.Text != "" ? FONTX.GetFont(_fonts.Text, 0, 0) : _GX.X;
-            FontStyle S = _GX.B ? FontStyle.Bold : _GX.I ? FontStyle.Italic : FontStyle.Regular;
+            int N = _fonts.Text != "" ? FONTX.GetFont(_fonts.Text, 0, 0) : FontState.FontSize;
+            FontStyle S = FontState.Bold ? FontStyle.Bold : FontState.Italic ? FontStyle.Italic : FontStyle.Regular;
             string F = _ifonts.Text != "" ? _ifonts.Text : La.Font.FontFamily.Name;
             La.Font = new Font(F, (float)FONTX.CalculateFont(N, 2), S);
         }
