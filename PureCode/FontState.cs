@@ -100,9 +100,9 @@ namespace PureCode
             }
             else
             {
-                // The landscape part starts after the portrait lines; pageLines ends with one
+                // The landscape part starts after the portrait lines; portraitLines ends with one
                 // empty entry, so its length less one is that start.
-                int N = GlobalState.ActivePanel.Name == "pa_portrait" ? AppState.pageIndex : AppState.pageLines.Length - 1 + AppState.headerIndex;
+                int N = GlobalState.ActivePanel.Name == "pa_portrait" ? AppState.portraitIndex : AppState.portraitLines.Length - 1 + AppState.landscapeIndex;
                 A = AppState.sourceLines[N].Split(new char[] { '"' });
                 A[3] = F;
                 AppState.sourceLines[N] = String.Join("\"", A);

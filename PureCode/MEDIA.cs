@@ -20,33 +20,33 @@ namespace PureCode
             // Splits on '\n' only, so lines from a CRLF file keep a trailing '\r'. Later parsing
             // strips it.
             AppState.sourceLines = AppState.fileText.Split(new char[] {'\n'});
-            bool Count = false;
+            bool Landscape = false;
             int c = 0;
-            AppState.pageText = "";
-            AppState.headerText = "";
+            AppState.portraitText = "";
+            AppState.landscapeText = "";
             foreach (string S in AppState.sourceLines)
             {
                 // The first line containing this exact marker and every line after it go to
-                // headerText. Everything before it goes to pageText. Without the marker,
-                // headerText stays empty.
+                // landscapeText. Everything before it goes to portraitText. Without the marker,
+                // landscapeText stays empty.
                 if (S.Contains("<attributes count=\"105\" orientation=\"1\">"))
                 {
-                    Count = true;
+                    Landscape = true;
                 }
-                if (Count == false)
+                if (Landscape == false)
                 {
                     // Each line gets '\n' back, so both texts end with '\n' and their split arrays
                     // end with an empty entry.
-                    AppState.pageText +=  AppState.sourceLines[c] + '\n';
+                    AppState.portraitText +=  AppState.sourceLines[c] + '\n';
                 }
                 else
                 {
-                    AppState.headerText += AppState.sourceLines[c] + '\n';
+                    AppState.landscapeText += AppState.sourceLines[c] + '\n';
                 }
                 c++;
             }
-            AppState.pageLines = AppState.pageText.Split(new char[] {'\n'});
-            AppState.headerLines = AppState.headerText.Split(new char[] {'\n'});
+            AppState.portraitLines = AppState.portraitText.Split(new char[] {'\n'});
+            AppState.landscapeLines = AppState.landscapeText.Split(new char[] {'\n'});
         }
 
         /// <summary>
@@ -60,12 +60,12 @@ namespace PureCode
             AppState.lineNumber = 0;
             if (_st.Contains("pb_p_") == true)
             {
-                F = AppState.pageText.Split(new char[] {'\n'});
+                F = AppState.portraitText.Split(new char[] {'\n'});
                 _st = _st.Replace("pb_p_", "");
             }
             else
             {
-                F = AppState.headerText.Split(new char[] {'\n'});
+                F = AppState.landscapeText.Split(new char[] {'\n'});
                 _st = _st.Replace("pb_h_", "");
             }    
             foreach (string S in F)
@@ -91,11 +91,11 @@ namespace PureCode
 
             if (P.Name.Contains("pb_p_") == true)
             {
-                F = AppState.pageLines;
+                F = AppState.portraitLines;
             }
             else
             {
-                F = AppState.headerLines;
+                F = AppState.landscapeLines;
             }
             // Strips the markup, quotes, spaces and tabs so the line becomes "index=value". s1[1]
             // is then the value.
@@ -128,11 +128,11 @@ namespace PureCode
         {
             if (P.Name.StartsWith("pb_p_"))
             {
-                AppState.tempFields = AppState.pageLines;
+                AppState.tempFields = AppState.portraitLines;
             }
             else
             {
-                AppState.tempFields = AppState.headerLines;
+                AppState.tempFields = AppState.landscapeLines;
             }
 
             AppState.oldLine = AppState.tempFields[L + 1] + '\n' + AppState.tempFields[L + 2] + '\n' + AppState.tempFields[L + 3] + '\n' + AppState.tempFields[L + 4] + '\n';
@@ -169,7 +169,7 @@ namespace PureCode
             int Counter = 0;
             if (Orientation == "p")
             {
-                foreach (string P in AppState.pageLines)
+                foreach (string P in AppState.portraitLines)
                 {
                     Counter += 1;
                     if (P.Contains("<attr index=\"" + Attrib) == true)
@@ -179,13 +179,13 @@ namespace PureCode
                 }
                 // Counter was incremented before the test, so Counter - 1 is the matching line's
                 // index.
-                AppState.pageIndex = Counter -1;
-                Attrib = AppState.pageLines[Counter -1].Replace("<attr index=\"" + Attrib + "\" value=\"", "").Replace(" ", "").Replace("\"/>", "").Replace("\n", "").Replace("\t", "").Replace("\r", "");
+                AppState.portraitIndex = Counter -1;
+                Attrib = AppState.portraitLines[Counter -1].Replace("<attr index=\"" + Attrib + "\" value=\"", "").Replace(" ", "").Replace("\"/>", "").Replace("\n", "").Replace("\t", "").Replace("\r", "");
 
             }
             else
             {
-                foreach (string H in AppState.headerLines)
+                foreach (string H in AppState.landscapeLines)
                 {
                     Counter += 1;
                     if (H.Contains("<attr index=\"" + Attrib) == true)
@@ -193,8 +193,8 @@ namespace PureCode
                         break;
                     }
                 }
-                AppState.headerIndex = Counter -1;
-                Attrib = AppState.headerLines[Counter -1].Replace("<attr index=\"" + Attrib + "\" value=\"", "").Replace(" ", "").Replace("\"/>", "").Replace("\n", "").Replace("\t", "").Replace("\r", "");
+                AppState.landscapeIndex = Counter -1;
+                Attrib = AppState.landscapeLines[Counter -1].Replace("<attr index=\"" + Attrib + "\" value=\"", "").Replace(" ", "").Replace("\"/>", "").Replace("\n", "").Replace("\t", "").Replace("\r", "");
 
             }
             FontState.FontSize = FONTX.GetFont(Attrib, 0, 0);
@@ -235,10 +235,10 @@ namespace PureCode
 
     public class AppState
     {
-        public static string fileText = "", pageText = "", headerText = "", left = "", right = "", top = "", bottom = "", width = "", height = "";
-        public static string[] sourceLines, pageLines, headerLines, tempFields, tokens;
+        public static string fileText = "", portraitText = "", landscapeText = "", left = "", right = "", top = "", bottom = "", width = "", height = "";
+        public static string[] sourceLines, portraitLines, landscapeLines, tempFields, tokens;
         public static string oldLine, newLine;
-        public static int lineNumber = 0, tokenIndex = 0, pageIndex = 0, headerIndex = 0;
+        public static int lineNumber = 0, tokenIndex = 0, portraitIndex = 0, landscapeIndex = 0;
     }
 
     public class Apply
