@@ -174,7 +174,7 @@ namespace PureCode
         /// </summary>
         public static void SETLOC(Panel _pa, TextBox _te, ComboBox _co, PureResources.fMain main)
         {
-            int _X = 0;
+            int _edge = 0;
             foreach (Panel P in _pa.Controls)
             {
                 if (P.Name == _co.Text)
@@ -193,9 +193,9 @@ namespace PureCode
                         {
                             // Keeps the right edge fixed while the left edge moves. Example: x 10,
                             // width 50 (right 60), new x1 20 gives width 40.
-                            _X = new Point(P.Location.X + P.Width, P.Location.Y).X;
+                            _edge = P.Location.X + P.Width;
                             P.Location = new System.Drawing.Point(ValueConverter.ToInt(_te.Text), P.Location.Y);
-                            P.Width = _X - P.Location.X;
+                            P.Width = _edge - P.Location.X;
                         }
 
                     }
@@ -208,7 +208,7 @@ namespace PureCode
 
 
                         // Keeps the bottom edge fixed while the top moves.
-                        _X = new Point(P.Location.X, P.Location.Y + P.Height).Y;
+                        _edge = P.Location.Y + P.Height;
 
                         if (P.Name.EndsWith("_s") == false && P.Name.StartsWith("pb") == false)
                         {
@@ -220,7 +220,7 @@ namespace PureCode
                         {
                             P.Location = new System.Drawing.Point(P.Location.X, ValueConverter.ToInt(_te.Text));
                         }
-                        P.Height = _X - P.Location.Y;
+                        P.Height = _edge - P.Location.Y;
 
                     }
                     else if (_te.Name == "te_y2")
@@ -303,7 +303,6 @@ namespace PureCode
         public static int GetFont(string _li, int _sw, int _mod)
         {
             string[] A;
-            char[] C;
             if (_mod == 1)
             {
                 A = _li.Split(new char[] { '"' });
@@ -316,9 +315,8 @@ namespace PureCode
                     _li = A[3];
                 }
             }
-            C = _li.ToCharArray();
-            FontState.FontLetter = C[4];
-            FontState.StyleLetter = C[C.Length - 1].ToString();
+            FontState.FontLetter = _li[4];
+            FontState.StyleLetter = _li[_li.Length - 1].ToString();
             _li = _li.Remove(0, 6).TrimEnd(new char[] { 'R' }).TrimEnd(new char[] { 'B' }).TrimEnd(new char[] { 'I' }).TrimEnd(new char[] { 'U' });
             return ValueConverter.ToInt(_li);
         }

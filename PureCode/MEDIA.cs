@@ -21,7 +21,6 @@ namespace PureCode
             // strips it.
             AppState.sourceLines = AppState.fileText.Split(new char[] {'\n'});
             bool Landscape = false;
-            int c = 0;
             AppState.portraitText = "";
             AppState.landscapeText = "";
             foreach (string S in AppState.sourceLines)
@@ -37,13 +36,12 @@ namespace PureCode
                 {
                     // Each line gets '\n' back, so both texts end with '\n' and their split arrays
                     // end with an empty entry.
-                    AppState.portraitText +=  AppState.sourceLines[c] + '\n';
+                    AppState.portraitText +=  S + '\n';
                 }
                 else
                 {
-                    AppState.landscapeText += AppState.sourceLines[c] + '\n';
+                    AppState.landscapeText += S + '\n';
                 }
-                c++;
             }
             AppState.portraitLines = AppState.portraitText.Split(new char[] {'\n'});
             AppState.landscapeLines = AppState.landscapeText.Split(new char[] {'\n'});
@@ -86,7 +84,7 @@ namespace PureCode
         /// </summary>
         public static void LockNLoad(Panel P, int L)
         {
-            string sr = "";
+            string sr;
             string[] F;
 
             if (P.Name.Contains("pb_p_") == true)
@@ -99,7 +97,7 @@ namespace PureCode
             }
             // Strips the markup, quotes, spaces and tabs so the line becomes "index=value". s1[1]
             // is then the value.
-            sr = sr + F[L + 1].Replace("<attr index=\"", "").Replace("\" value", "").Replace("/>", "").Replace("\"", "").Replace(" ", "").Replace("\t", "");
+            sr = F[L + 1].Replace("<attr index=\"", "").Replace("\" value", "").Replace("/>", "").Replace("\"", "").Replace(" ", "").Replace("\t", "");
             string[] s1 = sr.Split(new char[] { '=' });
             AppState.left = s1[1].Replace("\r", "");
             sr = F[L + 2].Replace("<attr index=\"", "").Replace("\" value", "").Replace("/>", "").Replace("\"", "").Replace(" ", "").Replace("\t", "");

@@ -9,8 +9,7 @@ namespace PureCode
         /// </summary>
         public static string ToText(int _in)
         {
-            string R = _in.ToString();
-            return R;
+            return _in.ToString();
         }
         /// <summary>
         /// Throws FormatException or OverflowException on text that is not an int. A null string
@@ -18,8 +17,7 @@ namespace PureCode
         /// </summary>
         public static int ToInt(string _st)
         {
-            int R = Convert.ToInt32(_st);
-            return R;
+            return Convert.ToInt32(_st);
         }
     }
 }

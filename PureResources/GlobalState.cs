@@ -66,23 +66,18 @@ namespace PureResources
         }
         public static void UpdateDate()
         {
-            {
-                DateTime XX = DateTime.Now;
-                // This produces a bracketed time with the milliseconds appended. For example,
-                // 14:03:07 with 25 ms gives "[14:03:07:25]"; the exact time part depends on the
-                // current culture's long time format.
-                Timestamp = "[" + XX.ToLongTimeString() + ":" + XX.Millisecond + "]"; ;
-            }
+            DateTime XX = DateTime.Now;
+            // This produces a bracketed time with the milliseconds appended. For example,
+            // 14:03:07 with 25 ms gives "[14:03:07:25]"; the exact time part depends on the
+            // current culture's long time format.
+            Timestamp = "[" + XX.ToLongTimeString() + ":" + XX.Millisecond + "]";
         }
         public static void UpdatePath()
         {
-            {
-                string PXX = Application.ExecutablePath.ToString();
-                string[] Px = PXX.Split('\\');
-                // All path segments except the last (the executable name) are joined, each
-                // followed by a backslash. For example, C:\a\b.exe contributes "C:\a\".
-                for (int x = 0; x < Px.Length - 1; x++) ExeDirectory += Px[x] + "\\";
-            }
+            string[] Px = Application.ExecutablePath.Split('\\');
+            // All path segments except the last (the executable name) are joined, each
+            // followed by a backslash. For example, C:\a\b.exe contributes "C:\a\".
+            for (int x = 0; x < Px.Length - 1; x++) ExeDirectory += Px[x] + "\\";
         }
     }
 }

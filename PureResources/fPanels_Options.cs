@@ -471,23 +471,17 @@ namespace PureResources
         /// </summary>
         private void SetPanels()
         {
-            Panel pa_hi1_X = pa_hi1;
-            Panel pa_hi2_X = pa_hi2;
-            Panel pa_def1_X = pa_def1;
-            Panel pa_def2_X = pa_def2;
-            Panel pa_def3_X = pa_def3;
-
-            pa_hi1_X.BackColor = GlobalState.SelectedColor;
-            pa_hi2_X.BackColor = GlobalState.SelectedColor;
-            pa_def1_X.BackColor = GlobalState.UnSelectedColor;
-            pa_def2_X.BackColor = GlobalState.UnSelectedColor;
-            pa_def3_X.BackColor = GlobalState.UnSelectedColor;
+            pa_hi1.BackColor = GlobalState.SelectedColor;
+            pa_hi2.BackColor = GlobalState.SelectedColor;
+            pa_def1.BackColor = GlobalState.UnSelectedColor;
+            pa_def2.BackColor = GlobalState.UnSelectedColor;
+            pa_def3.BackColor = GlobalState.UnSelectedColor;
 
             // With ToFront set, both selected samples sit above the unselected ones.
             if (DisplaySettings.Default.ToFront)
             {
-                pa_hi1_X.BringToFront();
-                pa_hi2_X.BringToFront();
+                pa_hi1.BringToFront();
+                pa_hi2.BringToFront();
                 ch_tofront.Checked = true;
             }
             else
@@ -495,11 +489,11 @@ namespace PureResources
                 // Without ToFront the stack from top to bottom is def1, hi1, def3, hi2, def2.
                 // Selected and unselected samples alternate, so each selected one is partly
                 // covered.
-                pa_def2_X.BringToFront();
-                pa_hi2_X.BringToFront();
-                pa_def3_X.BringToFront();
-                pa_hi1_X.BringToFront();
-                pa_def1_X.BringToFront();
+                pa_def2.BringToFront();
+                pa_hi2.BringToFront();
+                pa_def3.BringToFront();
+                pa_hi1.BringToFront();
+                pa_def1.BringToFront();
                 ch_tofront.Checked = false;
             }
         }
