@@ -12,12 +12,12 @@ namespace PureCode
     {
         public static bool DRAGGING = false, HORIZONTAL = false, VERTICAL = false, RESIZING = false;
         public static int dragStartX, dragStartY;
-        public static void PRESSED(Panel _pa, int _X, int _Y, int _XR, int _XY)
+        public static void PRESSED(Panel _pa, int _X, int _Y, int _XR, int _YR)
         {
             DRAGGING = true;
             // The corner is tested first. A press inside both the right strip (_XR wide) and the
-            // bottom strip (_XY tall) resizes both ways instead of only one.
-            if (_X <= _pa.Width && _X >= _pa.Width - _XR && _Y <= _pa.Height && _Y >= _pa.Height - _XY)
+            // bottom strip (_YR tall) resizes both ways instead of only one.
+            if (_X <= _pa.Width && _X >= _pa.Width - _XR && _Y <= _pa.Height && _Y >= _pa.Height - _YR)
             {
                 HORIZONTAL = true;
                 VERTICAL = true;
@@ -30,7 +30,7 @@ namespace PureCode
                 RESIZING = true;
                 _pa.Cursor = Cursors.SizeWE;
             }
-            else if (_Y <= _pa.Height && _Y >= _pa.Height - _XY)
+            else if (_Y <= _pa.Height && _Y >= _pa.Height - _YR)
             {
                 VERTICAL = true;
                 RESIZING = true;
@@ -55,7 +55,7 @@ namespace PureCode
                 MANAGER.GetPoint(_pa);
             }
         }
-        public static void MOVED(Panel _pa, int _X, int _Y, bool Y, bool X)
+        public static void MOVED(Panel _pa, int _X, int _Y, bool _moveY, bool _moveX)
         {
             if (DRAGGING == true)
             {
@@ -76,17 +76,17 @@ namespace PureCode
                 }
                 else
                 {
-                    // Y and X enable movement per axis. If both are false, a drag does not move
-                    // the panel.
-                    if (Y == true && X == true)
+                    // _moveY and _moveX enable movement per axis. If both are false, a drag does not
+                    // move the panel.
+                    if (_moveY == true && _moveX == true)
                     {
                         _pa.Location = new System.Drawing.Point(_pa.Location.X + (_X - dragStartX), _pa.Location.Y + (_Y - dragStartY));
                     }
-                    else if (Y == true)
+                    else if (_moveY == true)
                     {
                         _pa.Location = new System.Drawing.Point(_pa.Location.X, _pa.Location.Y + (_Y - dragStartY));
                     }
-                    else if (X == true)
+                    else if (_moveX == true)
                     {
                         _pa.Location = new System.Drawing.Point(_pa.Location.X + (_X - dragStartX), _pa.Location.Y);
                     }
@@ -256,11 +256,11 @@ namespace PureCode
         public static int state;
         public static System.Drawing.Size savedSize, previousSize;
         public static System.Drawing.Point savedPoint, previousPoint;
-        public static void Handler(Panel _pa, bool _u)
+        public static void Handler(Panel _pa, bool _redo)
         {
             // Undo restores the snapshot and keeps the current value in previous. Redo swaps them
             // back.
-            if (_u == false)
+            if (_redo == false)
             {
                 if (state == 1)
                 {

@@ -57,7 +57,7 @@ namespace PureResources
         public Button bu_change_back;
         public CheckBox ch_outline;
         private fMain MLE;
-        private bool XCH = false;
+        private bool ShowAllNext = false;
 
         public fPanels_Options(fMain xMLE)
         {
@@ -357,10 +357,10 @@ namespace PureResources
 
         private void bu_panels_checkall_Click(object sender, EventArgs e)
         {
-            // XCH set to true means the next click shows everything. The button icon is changed to
-            // show what the following click will do. It starts false, which matches the designer's
+            // ShowAllNext set to true means the next click shows everything. The button icon is
+            // changed to show what the following click will do. It starts false, which matches the designer's
             // uncheck-all icon.
-            if (XCH)
+            if (ShowAllNext)
             {
                 for (int i = 0; i < cl_panels.Items.Count; i++)
                 {
@@ -375,7 +375,7 @@ namespace PureResources
                     }
                 }
                 bu_panels_checkall.Image = rIcons.btn_uncheckall;
-                XCH = false;
+                ShowAllNext = false;
             }
             else
             {
@@ -391,7 +391,7 @@ namespace PureResources
                     }
                 }
                 bu_panels_checkall.Image = rIcons.btn_checkall;
-                XCH = true;
+                ShowAllNext = true;
             }
         }
 
