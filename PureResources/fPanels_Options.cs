@@ -358,8 +358,8 @@ namespace PureResources
         private void bu_panels_checkall_Click(object sender, EventArgs e)
         {
             // ShowAllNext set to true means the next click shows everything. The button icon is
-            // changed to show what the following click will do. It starts false, which matches the designer's
-            // uncheck-all icon.
+            // changed to show what the following click will do. It starts false, which matches the
+            // designer's uncheck-all icon.
             if (ShowAllNext)
             {
                 for (int i = 0; i < cl_panels.Items.Count; i++)
